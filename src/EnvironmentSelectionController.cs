@@ -18,6 +18,7 @@ public class EnvironmentSelectionController : MonoBehaviour
 	{
 		EnvLoader = FindObjectOfType<EnvironmentLoader> ();
 		UpdateLockStateUI ();
+		UpdateEpisodeDataUI ();
 		
 		// The two-second delay gives the EpisodeInfo components time to run Start and read
 		// CurrentLevel before the day-episode completion check.
@@ -165,6 +166,7 @@ public class EnvironmentSelectionController : MonoBehaviour
 
 		CommonMethods.GetToast().ShowToast("Congratulations! You unlocked Night Episode.", ToastController.TIME.ShortDuration);
 		GAManager.Instance.LogDesignEvent ("Menu:EpisodeSelection:Episode2:Unlocked");
+		UpdateEpisodeDataUI ();
 	}
 
 	public void OnBackPressed ()

@@ -19,6 +19,8 @@ public class EpisodeInfo : MonoBehaviour
 	{
 		// This reads progress once at start and is not refreshed when CurrentLevels changes later.
 		CurrentLevel = GameConstants.PLAYER_DATA.CurrentLevels[(int)EnvType];
+		if (GameConstants.PLAYER_DATA.EpisodeUnlockStatus[(int)EnvType] == 1)
+			IsLocked = false;
 	}
 	
 	void OnEnable ()

@@ -253,7 +253,8 @@ public static bool IsTapdaqInitialiezed = false;
     public enum EpisodeUnlockType
     {
         Open =0x00,
-        InappBased = 0x01
+        InappBased = 0x01,
+        OrderBased = 0x02
     }
 
 	public static EnvironmentType SelectedEnvironmentType = EnvironmentType.DAY;

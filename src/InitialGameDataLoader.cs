@@ -3,9 +3,10 @@ using UnityEngine;
 public class InitialGameDataLoader
 {
     /// <summary>
-    /// The body is empty, so calling this has no effect on any game data.
+    /// Sets GameConstants.PLAYER_DATA to the saved player data, or to a new player's.
     /// </summary>
     public static void LoadInitialGameData()
     {
+        GameConstants.PLAYER_DATA = CommonMethods.LoadPlayerData();
     }
     }
