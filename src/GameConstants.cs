@@ -345,7 +345,7 @@ public static bool IsTapdaqInitialiezed = false;
         public static float[] C1T3_deploy_cost = new float[] { 75f, 75f, 75f, 75f, 75f, 75f, 75f, 75f, 75f, 75f, 75f, 75f, 75f, 75f, 75f };
 
         public static float[] C1T4_level_upgrade_cost = new float[] { 35f, 70f, 110f, 155f, 205f, 260f, 320f, 385f, 455f, 530f, 610f, 695f, 785f, 880f, 980f };
-        public static float[] C1T4_health_upgrade_values = new float[] { 160, 180, 205, 235, 270, 310, 355, 405, 460, 520, 585, 755, 830, 610, 695 };
+        public static float[] C1T4_health_upgrade_values = new float[] { 160, 180, 205, 235, 270, 310, 355, 405, 460, 520, 585, 610, 695, 755, 830 };
         public static float[] C1T4_attack_upgrade_values = new float[] { 25, 30, 37.5f, 47.5f, 60, 75, 90, 110, 135, 165, 200, 240, 285, 335, 390 };
         public static float[] C1T4_attackrate_upgrade_values = new float[] { 4.5f, 4.3f, 4.1f, 3.9f, 3.7f, 3.5f, 3.3f, 3.1f, 2.8f, 2.75f, 2.7f, 2.65f, 2.6f, 2.55f, 2.5f };
         public static float[] C1T4_accuracy_upgrade_values = new float[] { 70, 72.5f, 77.5f, 82f, 86, 92, 94.5f, 97.5f, 99, 100, 100, 100, 100, 100, 100 };
@@ -354,7 +354,7 @@ public static bool IsTapdaqInitialiezed = false;
         public static float[] C2T1_level_upgrade_cost = new float[] { 40f, 60f, 90f, 130f, 180f, 240f, 310f, 390f, 480f, 580f, 680f, 780f, 880f, 990f, 1100f };
         public static float[] C2T1_health_upgrade_values = new float[] { 150, 160, 175, 195, 220, 250, 285, 325, 370, 415, 465, 520, 580, 645, 715 };
         public static float[] C2T1_attack_upgrade_values = new float[] { 50, 60, 75, 95, 120, 150, 185, 225, 270, 320, 375, 435, 500, 570, 645 };
-        public static float[] C2T1_attackrate_upgrade_values = new float[] { 4.5f, 4.3f, 4.1f, 3.9f, 3.7f, 3.5f, 3.3f, 3.1f, 2.8f, 2.5f, 2.7f, 2.65f, 2.6f, 2.55f, 2.5f };
+        public static float[] C2T1_attackrate_upgrade_values = new float[] { 4.5f, 4.3f, 4.1f, 3.9f, 3.7f, 3.5f, 3.3f, 3.1f, 2.8f, 2.75f, 2.7f, 2.65f, 2.6f, 2.55f, 2.5f };
         public static float[] C2T1_accuracy_upgrade_values = new float[] { 60, 62.5f, 67.5f, 75f, 85f, 89, 92, 95, 97, 100, 100, 100, 100, 100, 100 };
         public static float[] C2T1_deploy_cost = new float[] { 50f, 50f, 50f, 50f, 50f, 50f, 50f, 50f, 50f, 50f, 50f, 50f, 50f, 50f, 50f };
 
@@ -373,7 +373,7 @@ public static bool IsTapdaqInitialiezed = false;
         public static float[] C2T3_deploy_cost = new float[] { 150f, 150f, 150f, 150f, 150f, 150f, 150f, 150f, 150f, 150f, 150f, 150f, 150f, 150f, 150f };
         //Category3
         public static float[] C3T1_level_upgrade_cost = new float[] { 50f, 100f, 155f, 215f, 280f, 350f, 425f, 505f, 595f, 685f, 780f, 880f, 985f, 1095f, 1110f };
-        public static float[] C3T1_health_upgrade_values = new float[] { 200, 225, 255, 290, 330, 375, 425, 480,540,605,675,850,630,715,795,890 };
+        public static float[] C3T1_health_upgrade_values = new float[] { 200, 225, 255, 290, 330, 375, 425, 480,540,605,630,675,715,795,850,890 };
         public static float[] C3T1_attack_upgrade_values = new float[] { 60, 75, 95, 120, 150, 185, 225, 270,320,375,635,700,770,845,925,1010 };
         public static float[] C3T1_attackrate_upgrade_values = new float[] { 7.5f, 7.35f, 7.15f, 6.85f, 6.10f, 5.50f, 5.10f, 4.8f,4.5f,4.45f,4.4f,4.3f,4.2f,4.1f,4f };
         public static float[] C3T1_accuracy_upgrade_values = new float[] { 70, 72.5f, 77.5f, 82f, 86, 92, 94.5f, 97.5f, 99, 100, 100, 100, 100, 100, 100 };

@@ -20,6 +20,17 @@ public class TroopTests
 		Assert.Equal (new object[] { 1, 5, 3, 35f, 3.6f, 67.5f, 105f, 105f, 65f, 25 }, new object[] { troop.troop_type, troop.grid_position_index, troop.current_upgrade_level, troop.attack_damage, troop.attack_rate, troop.attack_accuracy, troop.max_health, troop.current_health, troop.upgrade_cost, troop.deploy_cost });
 	}
 
+	[Theory]
+	[InlineData ("3", "1:4:1", 13)]
+	[InlineData ("7", "3:1:1", 12)]
+	public void OneMoreBodyLevelRaisesAnOpponentsHealth (string kind, string troop, int bodyLevel)
+	{
+		float lower = new OpponentPlayerData (Info (new [] { kind + ":1:" + bodyLevel + ":1" }, new [] { troop })).base_troops [0].max_health;
+		float higher = new OpponentPlayerData (Info (new [] { kind + ":1:" + (bodyLevel + 1) + ":1" }, new [] { troop })).base_troops [0].max_health;
+
+		Assert.True (higher > lower, higher + " after " + lower);
+	}
+
 	[Fact]
 	public void KindsCountAcrossCategoriesAndAKindWithNoEntryIsAtLevelOne ()
 	{
