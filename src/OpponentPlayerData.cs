@@ -33,14 +33,14 @@ public class OpponentPlayerData
         {
             // Each entry is colon-separated, read as index:gun:body:head; an entry with fewer than
             // four fields throws, and a non-numeric field makes Int32.Parse throw.
-            string[] StringQueueBits = info.troops_ug_level_info[i].Split(':');
-            int testIndex = Int32.Parse(StringQueueBits[0]);
-            int GunLevel = Int32.Parse(StringQueueBits[1]);
-            int BodyLevel = Int32.Parse(StringQueueBits[2]);
+            string[] bits = info.troops_ug_level_info[i].Split(':');
+            int troopIndex = Int32.Parse(bits[0]);
+            int GunLevel = Int32.Parse(bits[1]);
+            int BodyLevel = Int32.Parse(bits[2]);
             // The fourth field is parsed, so it must be numeric, but it is not stored in the
             // upgrade data.
-            int headlevel = Int32.Parse(StringQueueBits[3]);
-            PlayerTroopsUpgradeData.Add(new TroopUpgradeInfo(testIndex, GunLevel, BodyLevel));
+            int headlevel = Int32.Parse(bits[3]);
+            PlayerTroopsUpgradeData.Add(new TroopUpgradeInfo(troopIndex, GunLevel, BodyLevel));
         }
 
         //Compute Troop Info START
