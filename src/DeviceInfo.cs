@@ -17,10 +17,6 @@ public class DeviceInfo : MonoBehaviour
 	// Update is called once per frame
 	void Update ()
 	{
-		var ShaderLevel = SystemInfo.graphicsShaderLevel;
-		var FillRate = SystemInfo.graphicsPixelFillrate;
-		var Vram = SystemInfo.graphicsMemorySize;
-		var CPUs = SystemInfo.processorCount;
-		text.text = string.Format ("ShaderLevel: {0}\nFillRate: {1}\nV-Ram: {2}\nCPUs: {3}\n", ShaderLevel, FillRate, Vram, CPUs);
+		text.text = string.Format ("ShaderLevel: {0}\nFillRate: {1}\nV-Ram: {2}\nCPUs: {3}\n", SystemInfo.graphicsShaderLevel, SystemInfo.graphicsPixelFillrate, SystemInfo.graphicsMemorySize, SystemInfo.processorCount);
 	}
 }
