@@ -23,8 +23,6 @@ public class EnvironmentController : MonoBehaviour
 	void Start ()
 	{
 		OnEnvironmentSelected (GameConstants.SelectedEnvironmentType);
-		if (GameConstants.CURRENT_LVL == 5) {
-		}
 	}
 	
 	// Update is called once per frame
