@@ -60,7 +60,6 @@ public class TroopInfo {
 			
 			grid_position_index = obj.grid_position_index;
 			
-			deploy_cost = obj.deploy_cost;
 			unlocking_level = obj.unlocking_level;
 			
 			is_player = obj.is_player;
