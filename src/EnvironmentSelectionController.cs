@@ -123,7 +123,7 @@ public class EnvironmentSelectionController : MonoBehaviour
 
 
 		} else if (EnvLoader.Environments [type].GetComponent<EpisodeInfo> ().UnlockType == GameConstants.EpisodeUnlockType.OrderBased) {
-			CommonMethods.GetToast ().ShowToast ("Complete all previous levels to unlock this episode", ToastController.TIME.ShortDuration);
+			CommonMethods.GetToast ().ShowToast (GameConstants.Messages.EpisodeNightUnlockMessage, ToastController.TIME.ShortDuration);
 		} else if (EnvLoader.Environments [type].GetComponent<EpisodeInfo> ().UnlockType == GameConstants.EpisodeUnlockType.InappBased) {
 			if (EnvLoader.Environments [type].GetComponent<EpisodeInfo> ().EnvType == GameConstants.EnvironmentType.SNOW) {
 				InAppHandler.Purchase_Episode3 ();
@@ -147,12 +147,12 @@ public class EnvironmentSelectionController : MonoBehaviour
 			EnvLoader.Environments [2].GetComponent<EpisodeInfo> ().IsLocked = false;
 			UpdateLockStateUI ();
 
-			CommonMethods.GetToast ().ShowToast ("Congratulations! You unlocked Snow Episode.", ToastController.TIME.ShortDuration);
+			CommonMethods.GetToast ().ShowToast (GameConstants.Messages.EpisodeSnowUnlocked, ToastController.TIME.ShortDuration);
 		} else if (Episodetype == 3) {
 			GameConstants.PLAYER_DATA.EpisodeUnlockStatus [3] = 1;
 			EnvLoader.Environments [3].GetComponent<EpisodeInfo> ().IsLocked = false;
 			UpdateLockStateUI ();
-			CommonMethods.GetToast ().ShowToast ("Congratulations! You unlocked Desert Episode.", ToastController.TIME.ShortDuration);
+			CommonMethods.GetToast ().ShowToast (GameConstants.Messages.EpisodeDesertUnlocked, ToastController.TIME.ShortDuration);
 		}
 		UpdateEpisodeDataUI ();
 	}
@@ -164,7 +164,7 @@ public class EnvironmentSelectionController : MonoBehaviour
 		EnvLoader.Environments [1].GetComponent<EpisodeInfo> ().IsLocked = false;
 		UpdateLockStateUI ();
 
-		CommonMethods.GetToast().ShowToast("Congratulations! You unlocked Night Episode.", ToastController.TIME.ShortDuration);
+		CommonMethods.GetToast().ShowToast(GameConstants.Messages.EpisodeNightUnlocked, ToastController.TIME.ShortDuration);
 		GAManager.Instance.LogDesignEvent ("Menu:EpisodeSelection:Episode2:Unlocked");
 		UpdateEpisodeDataUI ();
 	}
