@@ -2,14 +2,14 @@ using UnityEngine;
 
 public class FPSScript : MonoBehaviour
 {
-	private float timeA;
+	private float windowStartTime;
 	public int fps;
 	public int lastFPS;
 	public GUIStyle textStyle;
 
 	void Start ()
 	{
-		timeA = Time.timeSinceLevelLoad;
+		windowStartTime = Time.timeSinceLevelLoad;
 	}
 
 	/// <summary>
@@ -19,11 +19,11 @@ public class FPSScript : MonoBehaviour
 	void Update ()
 
 	{
-		if (Time.timeSinceLevelLoad - timeA <= 1) {
+		if (Time.timeSinceLevelLoad - windowStartTime <= 1) {
 			fps++;
 		} else {
 			lastFPS = fps + 1;
-			timeA = Time.timeSinceLevelLoad;
+			windowStartTime = Time.timeSinceLevelLoad;
 			fps = 0;
 		}
 	}
